@@ -1,0 +1,6 @@
+namespace MIBERA.Workflow.Activities
+{
+    public class RejectDocumentActivity : DocumentActionActivity
+    {
+    }
+}
