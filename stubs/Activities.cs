@@ -72,12 +72,6 @@ namespace System.Workflow.Activities
         public Type InterfaceType { get; set; }
 
         public string EventName { get; set; }
-
-        protected internal override ActivityExecutionStatus Execute(ActivityExecutionContext executionContext)
-        {
-            executionContext.Instance.WaitForEvent(new HandleExternalEventActivity[] { this });
-            return ActivityExecutionStatus.Closed;
-        }
     }
 
     [AttributeUsage(AttributeTargets.Interface)]

@@ -35,11 +35,15 @@ namespace System.Workflow.Runtime
         {
             foreach (object service in this.services)
             {
-                ExternalDataExchangeService exchange = service as ExternalDataExchangeService;
-                object found = serviceType.IsInstanceOfType(service) ? service : exchange == null ? null : exchange.GetService(serviceType);
-                if (found != null)
+                if (serviceType.IsInstanceOfType(service))
                 {
-                    return found;
+                    return service;
+                }
+                ExternalDataExchangeService exchange = service as ExternalDataExchangeService;
+                object local = exchange == null ? null : exchange.GetService(serviceType);
+                if (local != null)
+                {
+                    return local;
                 }
             }
             return null;
