@@ -12,19 +12,16 @@ namespace System.Workflow.ComponentModel
     {
         private static readonly Dictionary<Tuple<Type, string>, DependencyProperty> registered = new Dictionary<Tuple<Type, string>, DependencyProperty>();
 
-        private DependencyProperty(string name, Type propertyType)
+        private DependencyProperty(Type propertyType)
         {
-            this.Name = name;
             this.PropertyType = propertyType;
         }
-
-        public string Name { get; private set; }
 
         public Type PropertyType { get; private set; }
 
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType)
         {
-            DependencyProperty property = new DependencyProperty(name, propertyType);
+            DependencyProperty property = new DependencyProperty(propertyType);
             lock (registered)
             {
                 registered.Add(Tuple.Create(ownerType, name), property);

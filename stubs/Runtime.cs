@@ -49,11 +49,6 @@ namespace System.Workflow.Runtime
             return null;
         }
 
-        public T GetService<T>()
-        {
-            return (T)this.GetService(typeof(T));
-        }
-
         public void StartRuntime()
         {
             this.started = true;
