@@ -568,11 +568,15 @@ namespace MIBERA
         private MIBERA.Workflow.Activities.EmployeeActivity employeeActivity14;
         #endregion
         
+        #region terminateActivity17
+        private System.Workflow.ComponentModel.TerminateActivity terminateActivity17;
+        #endregion
+        
+        #region terminateActivity18
+        private System.Workflow.ComponentModel.TerminateActivity terminateActivity18;
+        #endregion
+        
         #region rejectDocumentActivity16
-        /// <summary>
-        /// The reject branch holding this step has no TerminateActivity, unlike most reject
-        /// branches here.
-        /// </summary>
         private MIBERA.Workflow.Activities.RejectDocumentActivity rejectDocumentActivity16;
         #endregion
         
@@ -1676,6 +1680,8 @@ namespace MIBERA
             this.autoAssignActivity5 = new MIBERA.Workflow.Activities.AutoAssignActivity();
             this.listenActivity10 = new System.Workflow.Activities.ListenActivity();
             this.employeeActivity14 = new MIBERA.Workflow.Activities.EmployeeActivity();
+            this.terminateActivity17 = new System.Workflow.ComponentModel.TerminateActivity();
+            this.terminateActivity18 = new System.Workflow.ComponentModel.TerminateActivity();
             this.rejectDocumentActivity16 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
             this.approveDocumentActivity16 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
             this.eventDrivenActivity34 = new System.Workflow.Activities.EventDrivenActivity();
@@ -2587,6 +2593,14 @@ namespace MIBERA
             this.employeeActivity14.UserEmail = "a.lane@company.example";
             this.employeeActivity14.UserName = "ALANE";
             // 
+            // terminateActivity17
+            // 
+            this.terminateActivity17.Name = "terminateActivity17";
+            // 
+            // terminateActivity18
+            // 
+            this.terminateActivity18.Name = "terminateActivity18";
+            // 
             // rejectDocumentActivity16
             // 
             this.rejectDocumentActivity16.ActionTitle = "Reject";
@@ -2606,6 +2620,7 @@ namespace MIBERA
             // eventDrivenActivity34
             // 
             this.eventDrivenActivity34.Activities.Add(this.rejectDocumentActivity17);
+            this.eventDrivenActivity34.Activities.Add(this.terminateActivity18);
             this.eventDrivenActivity34.Name = "eventDrivenActivity34";
             // 
             // eventDrivenActivity33
@@ -2707,6 +2722,7 @@ namespace MIBERA
             // eventDrivenActivity30
             // 
             this.eventDrivenActivity30.Activities.Add(this.rejectDocumentActivity16);
+            this.eventDrivenActivity30.Activities.Add(this.terminateActivity17);
             this.eventDrivenActivity30.Name = "eventDrivenActivity30";
             // 
             // eventDrivenActivity23

@@ -41,6 +41,8 @@ namespace MIBERA.Workflow.Tests
 
         [Theory]
         [InlineData("1", "2", "Factory", "reject", "PKING NWARD")]
+        [InlineData("1", "2", "Factory", "approve reject", "PKING JPIKE")]
+        [InlineData("2", "2", "Factory", "approve reject", "PKING NWARD JPIKE")]
         [InlineData("1", "2", "Factory", "approve approve approve approve reject", "PKING JPIKE MHALE NWARD SCOLE LMOSS NWARD SCOLE")]
         [InlineData("2", "2", "Factory", "approve approve approve reject", "PKING NWARD JPIKE SCOLE LMOSS NWARD SCOLE")]
         [InlineData("1", "1", "Factory", "approve approve approve approve approve approve reject", "PKING MHALE NWARD SCOLE LMOSS NWARD ALANE PKING MHALE NWARD JPIKE")]
@@ -51,15 +53,6 @@ namespace MIBERA.Workflow.Tests
             Assert.Equal("terminated", run.Outcome);
             Assert.IsType<WorkflowTerminatedException>(run.Error);
             Assert.Equal(expected, string.Join(" ", run.Assignments));
-        }
-
-        [Fact]
-        public void AFixedApproversRejectWithoutTerminateGoesOnToTheNextStep()
-        {
-            WorkflowRun run = WorkflowRun.Submit("NWARD", Form("1", "2", "Head Office", "1", "SCOLE"), "approve", "reject");
-
-            Assert.True("completed" == run.Outcome, run.Error?.ToString());
-            Assert.Equal("PKING JPIKE MHALE NWARD SCOLE LMOSS NWARD PKING MHALE SCOLE NWARD", string.Join(" ", run.Assignments));
         }
 
         [Theory]
