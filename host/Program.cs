@@ -36,20 +36,12 @@ namespace MIBERA.Host
             }
             using (WorkflowRuntime runtime = new WorkflowRuntime())
             {
-                ExternalDataExchangeService exchange = new ExternalDataExchangeService();
-                runtime.AddService(exchange);
                 DocumentService documents = new DocumentService();
-                exchange.AddService(documents);
                 BlockingCollection<string> states = new BlockingCollection<string>();
                 runtime.WorkflowIdled += (sender, e) => states.Add("waiting");
                 runtime.WorkflowCompleted += (sender, e) => states.Add("completed");
                 runtime.WorkflowTerminated += (sender, e) => states.Add("terminated: " + e.Exception.Message);
-                runtime.StartRuntime();
-                Dictionary<string, object> arguments = new Dictionary<string, object>();
-                arguments.Add("Initiator", initiator);
-                arguments.Add("Document", new PostedDocument(form));
-                WorkflowInstance instance = runtime.CreateWorkflow(typeof(MyWorkflow), arguments);
-                instance.Start();
+                WorkflowInstance instance = Submit(runtime, documents, initiator, form);
                 int shown = 0;
                 while (true)
                 {
@@ -80,6 +72,24 @@ namespace MIBERA.Host
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Joins the document service to the runtime through the data exchange, starts the runtime and
+        /// starts MyWorkflow on the submitted form.
+        /// </summary>
+        public static WorkflowInstance Submit(WorkflowRuntime runtime, DocumentService documents, string initiator, IDictionary<string, string> form)
+        {
+            ExternalDataExchangeService exchange = new ExternalDataExchangeService();
+            runtime.AddService(exchange);
+            exchange.AddService(documents);
+            runtime.StartRuntime();
+            Dictionary<string, object> arguments = new Dictionary<string, object>();
+            arguments.Add("Initiator", initiator);
+            arguments.Add("Document", new PostedDocument(form));
+            WorkflowInstance instance = runtime.CreateWorkflow(typeof(MyWorkflow), arguments);
+            instance.Start();
+            return instance;
         }
 
         private static string ReadDecision(string approver)

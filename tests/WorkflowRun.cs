@@ -3,14 +3,14 @@ namespace MIBERA.Workflow.Tests
     using System;
     using System.Collections.Generic;
     using System.Threading;
-    using System.Workflow.Activities;
     using System.Workflow.Runtime;
+    using MIBERA.Host;
     using MIBERA.Workflow.DocumentBase;
     using Xunit;
 
     /// <summary>
-    /// Runs MyWorkflow as a host joins it: each waiting step gets the next decision, and an approval
-    /// once the given decisions run out.
+    /// Runs MyWorkflow through the host's Program.Submit: each waiting step gets the next decision,
+    /// and an approval once the given decisions run out.
     /// </summary>
     internal sealed class WorkflowRun
     {
@@ -27,10 +27,7 @@ namespace MIBERA.Workflow.Tests
             using (ManualResetEventSlim ended = new ManualResetEventSlim())
             using (WorkflowRuntime runtime = new WorkflowRuntime())
             {
-                ExternalDataExchangeService exchange = new ExternalDataExchangeService();
-                runtime.AddService(exchange);
                 DocumentService documents = new DocumentService();
-                exchange.AddService(documents);
                 runtime.WorkflowIdled += (sender, e) =>
                 {
                     if (pending.Count > 0 && pending.Dequeue() == "reject")
@@ -53,12 +50,7 @@ namespace MIBERA.Workflow.Tests
                     run.Error = e.Exception;
                     ended.Set();
                 };
-                runtime.StartRuntime();
-                Dictionary<string, object> arguments = new Dictionary<string, object>();
-                arguments.Add("Initiator", initiator);
-                arguments.Add("Document", new PostedDocument(form));
-                WorkflowInstance instance = runtime.CreateWorkflow(typeof(MyWorkflow), arguments);
-                instance.Start();
+                WorkflowInstance instance = Program.Submit(runtime, documents, initiator, form);
                 Assert.True(ended.Wait(TimeSpan.FromSeconds(20)), "the instance neither completed nor terminated");
                 run.Assignments = documents.GetAssignments(instance.InstanceId);
             }
